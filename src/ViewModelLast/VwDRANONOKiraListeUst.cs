@@ -1,0 +1,84 @@
+using Telvenor.Model.General;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Alpha.Kira.Model.ViewModelLast;
+
+/// <summary>
+/// ViewModelLast View maps to the database table:
+/// VwDRANONOKiraListeUst
+/// </summary>
+[Table("VwDRANONOKiraListeUst")]
+public class VwDRANONOKiraListeUst : ModelBase
+{
+    /// <summary>
+    /// Header row per warehouse and record group for the rent list.
+    /// </summary>
+    public long? DepoSubeId { get; set; }
+
+    public string DepoSubeAdi { get; set; }
+
+    public long? DepoId { get; set; }
+
+    public string DepoAdi { get; set; }
+
+    public DateTime GonderimTarihi { get; set; }
+
+    public int? DurumId { get; set; }
+
+    public string DurumAciklama { get; set; }
+
+    public int KayitGrupNo { get; set; }
+
+    public string Aciklama { get; set; }
+
+    public DateTime? GunSayisiBitisTarihi { get; set; }
+
+    public double? GunSayisi { get; set; }
+
+    public double? KiraTutari { get; set; }
+
+    public double? KdvTutar { get; set; }
+
+    public double? TevkifatTutari { get; set; }
+
+    public double? HesaplananTutar { get; set; }
+
+    public double? ToplamFireTutari { get; set; }
+
+    public string EFaturaNumarasi { get; set; }
+
+    public string Path { get; set; }
+
+    public string FireDokumanPath { get; set; }
+
+    public double ToplamAdet { get; set; }
+
+    public string LDPSubeAdi { get; set; }
+
+    public long IlId { get; set; }
+
+    public string IlAdi { get; set; }
+
+    public long IlceId { get; set; }
+
+    public string IlceAdi { get; set; }
+
+    /// <summary>
+    /// Required here, unlike the nullable RaporTarihi in other header views, so a NULL in this
+    /// column fails materialization.
+    /// </summary>
+    public DateTime RaporTarihi { get; set; }
+
+    public double BorcTutari { get; set; }
+
+    public double OdenecekTutar { get; set; }
+
+    public bool AktifMi { get; set; }
+
+    /// <summary>
+    /// Joined key built by plain concatenation with no separator, for example group 12 with
+    /// warehouse 3 and group 1 with warehouse 23 both give "123"; a null DepoId adds nothing.
+    /// </summary>
+    [NotMapped]
+    public string KGNDepoId { get { return KayitGrupNo.ToString() + DepoId.ToString(); } }
+}

@@ -1,0 +1,96 @@
+using Telvenor.Model.General;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Alpha.Kira.Model.ViewModelLast;
+
+/// <summary>
+/// ViewModelLast View maps to the database table:
+/// VwDRANONOKiraOdemeListeUst
+/// </summary>
+[Table("VwDRANONOKiraOdemeListeUst")]
+public class VwDRANONOKiraOdemeListeUst : ModelBase
+{
+    /// <summary>
+    /// Header row for the payment list, including approval dates and payee bank details.
+    /// </summary>
+    public long? DepoSubeId { get; set; }
+
+    public string DepoSubeAdi { get; set; }
+
+    public long? DepoId { get; set; }
+
+    public string DepoAdi { get; set; }
+
+    public string LDPSubeAdi { get; set; }
+
+    public long? IlId { get; set; }
+
+    public string IlAdi { get; set; }
+
+    public long? IlceId { get; set; }
+
+    public string IlceAdi { get; set; }
+
+    public DateTime? GonderimTarihi { get; set; }
+
+    public int? KayitGrupNo { get; set; }
+
+    public DateTime? GunSayisiBitisTarihi { get; set; }
+
+    public DateTime? RaporTarihi { get; set; }
+
+    public double? ToplamAdet { get; set; }
+
+    public double? GunSayisi { get; set; }
+
+    public double? KiraTutari { get; set; }
+
+    public double? KdvTutar { get; set; }
+
+    public double? TevkifatTutari { get; set; }
+
+    public double? HesaplananTutar { get; set; }
+
+    public double? ToplamFireTutari { get; set; }
+
+    public string EFaturaNumarasi { get; set; }
+
+    public string Path { get; set; }
+
+    public string FireDokumanPath { get; set; }
+
+    public double? BorcTutari { get; set; }
+
+    public double? OdenecekTutar { get; set; }
+
+    public bool AktifMi { get; set; }
+
+    public string Aciklama { get; set; }
+
+    /// <summary>
+    /// Required here although nullable in the sibling list headers, so a NULL status in this view
+    /// fails materialization.
+    /// </summary>
+    public int DurumId { get; set; }
+
+    public string DurumAciklama { get; set; }
+
+    public DateTime? DosyaHazirlamaTarihi { get; set; }
+
+    public DateTime? OnaylamaTarihi { get; set; }
+
+    public string TCKNorVKN { get; set; }
+
+    public string BankaHesapNo { get; set; }
+
+    public string IBAN { get; set; }
+
+    public string SirketAdi { get; set; }
+
+    /// <summary>
+    /// Same separator-free concatenation as in VwDRANONOKiraListeUst; null KayitGrupNo or DepoId
+    /// adds nothing, so distinct pairs can give the same key.
+    /// </summary>
+    [NotMapped]
+    public string KGNDepoId { get { return KayitGrupNo.ToString() + DepoId.ToString(); } }
+}
