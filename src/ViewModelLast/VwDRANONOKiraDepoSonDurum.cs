@@ -1,5 +1,4 @@
 using Telvenor.Model.General;
-using Alpha.Kira.Model.Last;
 using System.ComponentModel.DataAnnotations.Schema;
 
 namespace Alpha.Kira.Model.ViewModelLast;

@@ -1,4 +1,3 @@
-using Alpha.Kira.Model.Last;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
