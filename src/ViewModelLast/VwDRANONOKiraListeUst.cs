@@ -76,9 +76,9 @@ public class VwDRANONOKiraListeUst : ModelBase
     public bool AktifMi { get; set; }
 
     /// <summary>
-    /// Joined key built by plain concatenation with no separator, for example group 12 with
-    /// warehouse 3 and group 1 with warehouse 23 both give "123"; a null DepoId adds nothing.
+    /// Key of the header row: record group and warehouse joined by "_", for example group 12 with
+    /// warehouse 3 gives "12_3"; a null part gives an empty side.
     /// </summary>
     [NotMapped]
-    public string KGNDepoId { get { return KayitGrupNo.ToString() + DepoId.ToString(); } }
+    public string KGNDepoId { get { return KayitGrupNo.ToString() + "_" + DepoId.ToString(); } }
 }

@@ -88,9 +88,9 @@ public class VwDRANONOKiraOdemeListeUst : ModelBase
     public string SirketAdi { get; set; }
 
     /// <summary>
-    /// Same separator-free concatenation as in VwDRANONOKiraListeUst; null KayitGrupNo or DepoId
-    /// adds nothing, so distinct pairs can give the same key.
+    /// Key of the header row: record group and warehouse joined by "_", for example group 12 with
+    /// warehouse 3 gives "12_3"; a null part gives an empty side.
     /// </summary>
     [NotMapped]
-    public string KGNDepoId { get { return KayitGrupNo.ToString() + DepoId.ToString(); } }
+    public string KGNDepoId { get { return KayitGrupNo.ToString() + "_" + DepoId.ToString(); } }
 }

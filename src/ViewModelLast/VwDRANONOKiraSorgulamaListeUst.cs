@@ -73,9 +73,9 @@ public class VwDRANONOKiraSorgulamaListeUst : ModelBase
     public bool AktifMi { get; set; }
 
     /// <summary>
-    /// Concatenated with no separator, so a null KayitGrupNo gives just the warehouse id and
-    /// distinct pairs such as 1 and 23 or 12 and 3 give the same key.
+    /// Key of the header row: record group and warehouse joined by "_", for example group 12 with
+    /// warehouse 3 gives "12_3"; a null part gives an empty side.
     /// </summary>
     [NotMapped]
-    public string KGNDepoId { get { return KayitGrupNo.ToString() + DepoId.ToString(); } }
+    public string KGNDepoId { get { return KayitGrupNo.ToString() + "_" + DepoId.ToString(); } }
 }

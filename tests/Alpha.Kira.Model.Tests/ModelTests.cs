@@ -1,5 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using Alpha.Kira.Model.Entities;
+using Alpha.Kira.Model.ViewModelLast;
 using Xunit;
 
 namespace Alpha.Kira.Model.Tests;
@@ -18,5 +19,14 @@ public class ModelTests
         Assert.Equal(valid, Validator.TryValidateObject(ornek, new ValidationContext(ornek), results, validateAllProperties: true));
         if (!valid)
             Assert.Contains(nameof(Ornek.Kodu), Assert.Single(results).MemberNames);
+    }
+
+    [Fact]
+    public void KGNDepoId_SeparatesRecordGroupFromWarehouse()
+    {
+        Assert.Equal("12_3", new VwDRANONOKiraListeUst { KayitGrupNo = 12, DepoId = 3 }.KGNDepoId);
+        Assert.Equal("12_3", new VwDRANONOKiraOdemeListeUst { KayitGrupNo = 12, DepoId = 3 }.KGNDepoId);
+        Assert.Equal("12_3", new VwDRANONOKiraSorgulamaListeUst { KayitGrupNo = 12, DepoId = 3 }.KGNDepoId);
+        Assert.NotEqual("12_3", new VwDRANONOKiraListeUst { KayitGrupNo = 1, DepoId = 23 }.KGNDepoId);
     }
 }
